@@ -69,38 +69,42 @@ namespace BasitSayiToplamaOyunu.Tests
             Assert.Equal("0", toplam);
         }
 
-        [Fact]
-        public void SayiUret_GecerliAralik_ButonlariDoldururVeAcar()
+        [Theory]
+        [InlineData("3", "4")]
+        [InlineData("2147483646", "2147483647")]
+        public void SayiUret_GecerliAralik_ButonlariDoldururVeAcar(string min, string max)
         {
             using (var form = FormuAc())
             {
-                SayiUret(form, "3", "4");
+                SayiUret(form, min, max);
 
                 foreach (var buton in SayiButonlari(form))
                 {
                     Assert.True(buton.Enabled);
-                    Assert.InRange(int.Parse(buton.Text), 3, 4);
+                    Assert.InRange(int.Parse(buton.Text), int.Parse(min), int.Parse(max));
                 }
                 Assert.Equal("0", form.Controls["txtToplam"].Text);
             }
         }
 
-        [Fact]
-        public void SayiButonlari_TiklananlariToplar_YeniUretimSifirlar()
+        [Theory]
+        [InlineData("5", "9")]
+        [InlineData("2000000000", "2100000000")]
+        public void SayiButonlari_TiklananlariToplar_YeniUretimSifirlar(string min, string max)
         {
             using (var form = FormuAc())
             using (KapaticiKur(form))
             {
-                SayiUret(form, "5", "9");
+                SayiUret(form, min, max);
                 var butonlar = SayiButonlari(form);
                 butonlar[0].PerformClick();
                 butonlar[2].PerformClick();
 
-                int beklenen = int.Parse(butonlar[0].Text) + int.Parse(butonlar[2].Text);
+                long beklenen = long.Parse(butonlar[0].Text) + long.Parse(butonlar[2].Text);
                 Assert.Equal(beklenen.ToString(), form.Controls["txtToplam"].Text);
                 Assert.Equal(new[] { "Sayı Eklendi", "Sayı Eklendi" }, kapatilanlar);
 
-                SayiUret(form, "5", "9");
+                SayiUret(form, min, max);
                 Assert.Equal("0", form.Controls["txtToplam"].Text);
             }
         }

@@ -17,7 +17,7 @@ namespace BasitSayiToplamaOyunu
         private TextBox txtToplam;
         private Label lblToplam;
 
-        private int gecerliToplam = 0;
+        private long gecerliToplam = 0;
         private Random randomUretici = new Random();
 
         private System.ComponentModel.IContainer components = null;
@@ -70,9 +70,11 @@ namespace BasitSayiToplamaOyunu
             txtToplam.Text = "0";
 
             // Her butona min-max aralığında rastgele bir sayı yazılır.
-            btnSayi1.Text = randomUretici.Next(minDegeri, maxDegeri + 1).ToString();
-            btnSayi2.Text = randomUretici.Next(minDegeri, maxDegeri + 1).ToString();
-            btnSayi3.Text = randomUretici.Next(minDegeri, maxDegeri + 1).ToString();
+            // Aralık long tutulur, maksimum int.MaxValue olunca +1 taşmasın.
+            long aralik = (long)maxDegeri - minDegeri + 1;
+            btnSayi1.Text = (minDegeri + (long)(randomUretici.NextDouble() * aralik)).ToString();
+            btnSayi2.Text = (minDegeri + (long)(randomUretici.NextDouble() * aralik)).ToString();
+            btnSayi3.Text = (minDegeri + (long)(randomUretici.NextDouble() * aralik)).ToString();
 
             // Artık kullanıcı bu sayılara tıklayabilir.
             btnSayi1.Enabled = true;
